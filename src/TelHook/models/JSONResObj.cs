@@ -77,17 +77,15 @@ namespace TelHook.models
                 get
                 {
                     // A missing stop time, or one before 1990, counts as an unfinished call and
-                    // shows the placeholder.
-                    if (string.IsNullOrEmpty(dtStop)) return "--:--";
+                    // shows the placeholder; so do a missing start time and a stop before the start.
+                    if (string.IsNullOrEmpty(dtStop) || string.IsNullOrEmpty(dtStart)) return "--:--";
                     var tStop = DateTime.Parse(dtStop);
                     if (tStop.Year < 1990) return "--:--";
-                    // Unlike Datum, an empty dtStart is not guarded here and makes the parse throw
-                    // once dtStop is valid.
                     var tStart = DateTime.Parse(dtStart);
                     var tdiff = tStop - tStart;
-                    // Only minutes and seconds are printed, so a 1:05:30 call shows as 5:30, and a
-                    // stop before the start yields a negative span that this format cannot print.
-                    return tdiff.ToString(@"m\:ss");
+                    if (tdiff < TimeSpan.Zero) return "--:--";
+                    // Calls of an hour or more keep their hours (1:05:30), shorter ones show m:ss.
+                    return tdiff.TotalHours >= 1 ? (int)tdiff.TotalHours + tdiff.ToString(@"\:mm\:ss") : tdiff.ToString(@"m\:ss");
                 }
 
             }
